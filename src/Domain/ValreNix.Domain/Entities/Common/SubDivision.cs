@@ -1,0 +1,33 @@
+using System;
+
+namespace ValreNix.Domain.Entities.Common
+{
+    public class SubDivision:BaseEntity
+    {
+        public int SeqNo { get; set; }
+        public Guid? CountryId { get; set; }
+        public virtual Country Country { get; set; }
+        public Guid? NameId { get; set; }
+        public virtual NameCategory Name { get; set; }
+        public Guid? ParentSubDivisionId { get; set; }
+        public virtual SubDivision ParentSubDivision { get; set; }
+
+        public int SubDivisionCode { get; set; }
+        public bool IsEuropeanUnion { get; set; } = false;
+
+        public string? ExtendedDataRecord { get; set; }
+        public string? UiColor { get; set; }
+        public string? UiTextColor { get; set; }
+        public Guid? IConBuilderId { get; set; }
+        public virtual IConBuilder IConBuilder { get; set; }
+        public Guid? AppUiRoleId { get; set; }
+        public virtual AppUiRole AppUiRole { get; set; }
+        public bool? IsApproved { get; set; } = null;
+        public bool IsDefault { get; set; } = false;
+        public bool IsLock { get; set; } = false;
+        public bool IsBin { get; set; } = false;
+
+        public int ConsentKey { get; set; } = 230741;
+
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace ValreNix.Domain.Entities.Common
+{
+    public class AppUiRole : BaseEntity
+    {
+        public string RoleRecordNo { get; set; }
+        public int SeqNo { get; set; }
+        public Guid? NameId { get; set; }
+        public virtual NameCategory Name { get; set; }    
+        public string ExtendedDataRecord { get; set; }
+        public string UiColor { get; set; }
+        public string UiTextColor { get; set; }
+        public Guid? IConBuilderId { get; set; }
+        public virtual IConBuilder IConBuilder { get; set; }
+        public bool? IsApproved { get; set; }
+        public bool IsDefault { get; set; }
+        public bool IsLock { get; set; }
+        public bool IsBin { get; set; }
+
+        public int ConsentKey { get; set; } = 222682;
+        public AppUiRole()
+        {
+        }
+    }
+
+}

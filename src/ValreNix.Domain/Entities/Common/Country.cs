@@ -1,0 +1,40 @@
+using System;
+
+namespace ValreNix.Domain.Entities.Common
+{
+    public class Country : BaseEntity
+    {
+        public int SeqNo { get; set; }
+
+        public Guid? ContinentId { get; set; }
+        public virtual Continent Continent { get; set; }
+
+        public Guid? NameId { get; set; }
+        public virtual NameCategory Name { get; set; }
+
+        public int CountryNumericCode { get; set; }
+        public string CountryAlpha2Code { get; set; }
+
+        public string CountryAlpha3Code { get; set; }
+        public bool IsEuropeanUnion { get; set; }
+
+        public string ExtendedDataRecord { get; set; }
+        public string UiColor { get; set; }
+        public string UiTextColor { get; set; }
+
+        public Guid? IConBuilderId { get; set; }
+        public virtual IConBuilder IConBuilder { get; set; }
+
+        public Guid? AppUiRoleId { get; set; }
+        public virtual AppUiRole AppUiRole { get; set; }
+
+        public bool? IsApproved { get; set; }
+        public bool IsDefault { get; set; }
+        public bool IsLock { get; set; }
+        public bool IsBin { get; set; }
+        public int ConsentKey { get; set; } = 230737;
+        public Country()
+        {
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using ValreNix.Domain.Entities.Common;
+using System;
+
+namespace ValreNix.Domain.Entities
+{
+    public class Location : BaseEntity
+    {
+        public int SeqNo { get; set; }
+
+        public Guid? ContinentId { get; set; }
+        public virtual Continent Continent { get; set; }
+        public Guid? CountryId { get; set; }
+        public virtual Country Country { get; set; }
+        public Guid? SubDivisionId { get; set; }
+        public virtual SubDivision SubDivision { get; set; }
+
+        public Guid? GeoNameId { get; set; }
+        public virtual GeoName GeoName { get; set; }
+        public Guid? GeoLocalId { get; set; }
+        public virtual GeoLocal GeoLocal { get; set; }
+        
+        public Guid? NameId { get; set; }
+        public virtual NameCategory Name { get; set; }
+
+        public int TimeZone { get; set; }
+        public int MetroCode { get; set; }
+        public float Latitude { get; set; }
+        public float Longitude { get; set; }
+        public float Z_Value { get; set; }
+        public bool IsEuropeanUnion { get; set; }
+
+        public string ExtendedDataRecord { get; set; }
+        public string UiColor { get; set; }
+        public string UiTextColor { get; set; }
+
+        public Guid? IConBuilderId { get; set; }
+        public virtual IConBuilder IConBuilder { get; set; }
+
+        public Guid? AppUiRoleId { get; set; }
+        public virtual AppUiRole AppUiRole { get; set; }
+
+        public Guid? ApprovedByEmployeeId { get; set; }
+        public virtual Employee ApprovedByEmployee { get; set; }
+
+        public bool? IsApproved { get; set; }
+        public bool IsDefault { get; set; }
+        public bool IsLock { get; set; }
+        public bool IsBin { get; set; }
+
+        public int ChangeId { get; set; }
+        public int SyncId { get; set; }
+        public bool IsBroadcast { get; set; }
+        public bool IsDownload { get; set; }
+        public int ConsentKey { get; set; } = 230740;
+        public Location()
+        {
+        }
+    }
+}
