@@ -46,6 +46,17 @@ namespace ValreNix.Domain.Tests
             Assert.True(continentDocument["IsActive"].AsBoolean);
         }
 
+        [Fact]
+        public void StoredDocumentWithAnUnknownElementLoadsItsKnownFields()
+        {
+            var location = BsonSerializer.Deserialize<Location>(
+                "{ _id: UUID('0b6e7f4e-6a57-4b8a-9d8f-2b3e3f1c9a11'), SeqNo: 7, Extra: 'x' }");
+
+            Assert.Equal(Guid.Parse("0b6e7f4e-6a57-4b8a-9d8f-2b3e3f1c9a11"), location.CorrelationId);
+            Assert.Equal(7, location.SeqNo);
+            Assert.False(location.ToBsonDocument().Contains("Extra"));
+        }
+
         [BsonCollection("languageCodes")]
         private class TaggedLanguageCode : LanguageCode { }
 

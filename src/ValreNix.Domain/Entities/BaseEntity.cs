@@ -6,7 +6,7 @@ using MongoDB.Bson.Serialization.Attributes;
 
 namespace ValreNix.Domain.Entities
 {
-    [BsonIgnoreExtraElements]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public abstract class BaseEntity: IBaseDocument
     {
         [BsonIgnore]
