@@ -18,7 +18,7 @@ namespace ValreNix.Domain.Entities
 
         public string ExtendedDataRecord { get; set; }
         public string UiColor { get; set; }
-        public string UistringColor { get; set; }
+        public string UiTextColor { get; set; }
 
         public Guid? IConBuilderId { get; set; }
         public virtual IConBuilder IConBuilder { get; set; }

@@ -54,7 +54,7 @@ namespace ValreNix.Domain.Entities
         public string TableName { get; set; }
 
         public string UiColor { get; set; }
-        public string UistringColor { get; set; }
+        public string UiTextColor { get; set; }
 
         public Guid? IConBuilderId { get; set; }
         public virtual IConBuilder IConBuilder { get; set; }
